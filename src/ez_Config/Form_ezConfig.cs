@@ -187,9 +187,7 @@ namespace ez_Config
             {
                 double fkmh;
                 // The comparisons are written in negated form so that NaN also fails. TryParse
-                // uses the thread's CurrentCulture, which the language buttons never change. The
-                // comma that the key handlers insert counts as a decimal separator only under a
-                // culture that uses one.
+                // uses the thread's CurrentCulture, which the language buttons never change.
                 if (!double.TryParse(textBox_Frontkmh.Text, out fkmh) || !(fkmh >= 0.5) || !(fkmh <= 15))
                 {
                     result = false;
@@ -1391,12 +1389,21 @@ namespace ez_Config
         private void pleaseWait()
         {
             WaitForm WP = new WaitForm();
-            WP.ShowDialog();
-            WP.label_PleaseWait.Text = RM.GetString("label_PleaseWait");
-            while(true)
+            try
             {
+                // A message loop of its own rather than ShowDialog: Mono's modal loop disables
+                // every form and, ended by Thread.Abort, never enables them again.
+                Application.Run(WP);
+                WP.label_PleaseWait.Text = RM.GetString("label_PleaseWait");
+                while(true)
+                {
 
-            }          
+                }
+            }
+            finally
+            {
+                WP.Dispose();
+            }
         }
 
         private SerialPort Connection()
@@ -1470,11 +1477,9 @@ namespace ez_Config
 
         private void textBox_Frontkmh_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // remplace . par , dans les valeurs decimales
             if (e.KeyChar == '.' || e.KeyChar == ',')
             {
-                // Both '.' and ',' become ','. See the culture rule in isValidForm.
-                e.KeyChar = ',';
+                e.KeyChar = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
             }
             else
             {
@@ -1492,7 +1497,7 @@ namespace ez_Config
         {
             if (e.KeyChar == '.' || e.KeyChar == ',')
             {
-                e.KeyChar = ',';
+                e.KeyChar = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
             }
             else
             {
