@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace ez_Config.Tests
+{
+    /// <summary>
+    /// Reaches the form's private members by reflection and answers the dialogs that its handlers
+    /// open (Mono's file dialog and message box forms), as a user would.
+    /// </summary>
+    public static class FormDriver
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, Any).GetValue(owner);
+        }
+
+        public static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, Any).Invoke(owner, args);
+        }
+
+        /// <summary>
+        /// Runs a handler; a file dialog it opens is given fileName, a message box is answered
+        /// with its first button. Gives the texts of the message boxes and the file dialogs' titles.
+        /// </summary>
+        public static List<string> Answering(Action handler, string fileName)
+        {
+            List<string> seen = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (dialog.GetType().Name == "MessageBoxForm")
+                    {
+                        seen.Add(Get<string>(dialog, "msgbox_text"));
+                        Get<Button[]>(dialog, "buttons")[0].PerformClick();
+                    }
+                    else if (dialog.GetType().Name == "DialogForm")
+                    {
+                        seen.Add(dialog.Text);
+                        ComboBox name = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && !(c.GetType().Name == "DirComboBox"));
+                        name.Text = fileName;
+                        dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                handler();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return seen;
+        }
+    }
+}
