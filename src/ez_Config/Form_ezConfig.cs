@@ -1391,13 +1391,15 @@ namespace ez_Config
             WaitForm WP = new WaitForm();
             try
             {
-                // A message loop of its own rather than ShowDialog: Mono's modal loop disables
-                // every form and, ended by Thread.Abort, never enables them again.
-                Application.Run(WP);
+                // The window is shown and served only inside finally blocks, which Thread.Abort
+                // waits for: under Mono an abort that lands in the window's own code hangs the
+                // program. A modal loop would also leave every other form disabled.
+                try { } finally { WP.Show(); }
                 WP.label_PleaseWait.Text = RM.GetString("label_PleaseWait");
                 while(true)
                 {
-
+                    try { } finally { Application.DoEvents(); }
+                    Thread.Sleep(50);
                 }
             }
             finally
