@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 
 using ez_Wheel.ezComm;
 using ez_Wheel.ezDico;
@@ -11,7 +10,7 @@ namespace ez_Config.Tests
 {
     public class BoxTests
     {
-        static DicoDesc Dico(string name)
+        internal static DicoDesc Dico(string name)
         {
             return new DicoDesc(typeof(Form_ezConfig).Assembly.GetManifestResourceStream("ez_Config.Resources.DicoAll_" + name + "_ezC.ezDesc"));
         }

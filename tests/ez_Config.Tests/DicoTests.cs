@@ -70,8 +70,8 @@ namespace ez_Config.Tests
         [Fact]
         public void BothDictionariesAreReadAndOnlyFHoldsEmergencyReverse()
         {
-            DicoDesc f = BoxTestsDico("F");
-            DicoDesc e = BoxTestsDico("E");
+            DicoDesc f = BoxTests.Dico("F");
+            DicoDesc e = BoxTests.Dico("E");
 
             Assert.Equal(22, f._entries.Count);
             Assert.Equal(21, e._entries.Count);
@@ -80,11 +80,6 @@ namespace ez_Config.Tests
             EntryDesc serial = e.getEntryDesc(ezDicoPeriph.e_CmdMSP, 5, 103);
             Assert.Equal(EntryType.t_hexChar, serial.type);
             Assert.Equal(8, serial.size);
-        }
-
-        static DicoDesc BoxTestsDico(string name)
-        {
-            return new DicoDesc(typeof(Form_ezConfig).Assembly.GetManifestResourceStream("ez_Config.Resources.DicoAll_" + name + "_ezC.ezDesc"));
         }
     }
 }
