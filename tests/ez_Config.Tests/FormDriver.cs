@@ -45,7 +45,7 @@ namespace ez_Config.Tests
                     else if (dialog.GetType().Name == "DialogForm")
                     {
                         seen.Add(dialog.Text);
-                        ComboBox name = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && !(c.GetType().Name == "DirComboBox"));
+                        ComboBox name = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType().Name != "DirComboBox");
                         name.Text = fileName;
                         dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
                     }

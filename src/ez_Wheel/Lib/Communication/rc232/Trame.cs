@@ -60,11 +60,12 @@ namespace ez_Wheel.Lib.Communication.rc232
             while (readByte(stream) != StartByte)
             {
             }
-            byte[] frame = new byte[2 + readByte(stream) + 1];
-            frame[0] = StartByte;
-            frame[1] = (byte)(frame.Length - 3);
-            if (frame[1] < AddressLength)
+            byte length = readByte(stream);
+            if (length < AddressLength)
                 throw new InvalidDataException("Frame too short");
+            byte[] frame = new byte[2 + length + 1];
+            frame[0] = StartByte;
+            frame[1] = length;
             for (int i = 2; i < frame.Length; i++)
                 frame[i] = readByte(stream);
             if (checksum(frame, 1, frame.Length - 2) != frame[frame.Length - 1])
