@@ -7,18 +7,20 @@ namespace ez_Config.Tests
 {
     /// <summary>
     /// Runs the device stand-in (stubs/ezBoxSim/start.sh) on a pseudo-terminal of its own, with a
-    /// state file made from the default box.txt, or a silent pty pair with nothing behind it.
+    /// state file made from the default box.txt, or a silent pty pair with nothing behind it. The
+    /// program's side is a file under the temporary folder unless a port name is given.
     /// </summary>
     public sealed class BoxSimulator : IDisposable
     {
         public static readonly string Root = FindRoot();
 
-        public readonly string Port = Path.Combine(Path.GetTempPath(), "ezbox-test-" + Guid.NewGuid().ToString("N"));
+        public readonly string Port;
         public readonly string StateFile = Path.GetTempFileName();
         private readonly Process process;
 
-        public BoxSimulator(bool silent = false, Func<string, string> editBox = null)
+        public BoxSimulator(bool silent = false, Func<string, string> editBox = null, string port = null)
         {
+            Port = port ?? Path.Combine(Path.GetTempPath(), "ezbox-test-" + Guid.NewGuid().ToString("N"));
             string box = File.ReadAllText(Path.Combine(Root, "stubs", "ezBoxSim", "box.txt"));
             File.WriteAllText(StateFile, editBox == null ? box : editBox(box));
 

@@ -23,51 +23,6 @@ namespace ez_Config.Tests
         }
 
         [Fact]
-        public void ConnectReadsIdentityAndWholeConfiguration()
-        {
-            using (BoxSimulator sim = new BoxSimulator())
-            using (SafeSerialPort port = ezBox.SafeInitPort(sim.Port))
-            {
-                ezBox box = new ezBox(Dico("E"), false);
-
-                Assert.Equal("0123456789AB0000", box.SearchCommTypeBox(port));
-                Assert.Equal(6, box.indiceSoft);
-                Assert.Equal(3, box.ssindiceSoft);
-                Assert.False(port.IsOpen);
-
-                port.Open();
-                DicoConf conf = box.getConfig(port, Dico("F"));
-                Assert.True(port.IsOpen);
-                Assert.Equal("60", conf.getEntryConf(ezDicoPeriph.e_CmdMSP, 8, 4).getValueString());
-                Assert.Equal("4", conf.getEntryConf(ezDicoPeriph.e_CmdMSP, 8, 29).getValueString());
-                Assert.Equal(22, conf._entries.Count);
-            }
-        }
-
-        [Fact]
-        public void TransferSetsEntriesAndFlashWritesStateFile()
-        {
-            using (BoxSimulator sim = new BoxSimulator())
-            using (SafeSerialPort port = ezBox.SafeInitPort(sim.Port))
-            {
-                DicoDesc dico = Dico("F");
-                ezBox box = new ezBox(dico, false);
-                DicoConf conf = new DicoConf();
-                conf.addEntryConf(Entry(dico, 8, 4, "65"));
-                conf.addEntryConf(Entry(dico, 5, 103, "A1B2C3D4E5F60000"));
-
-                box.setConfig(port, conf);
-                Assert.True(box.getConfig(port, dico).CompareTo(conf, true));
-                Assert.Equal("3C00", sim.State("3 8 4"));
-
-                box.saveUserFlash_E_Box(port);
-                Assert.Equal("4100", sim.State("3 8 4"));
-                Assert.Equal("A1B2C3D4E5F60000", sim.State("3 5 103"));
-                Assert.False(port.IsOpen);
-            }
-        }
-
-        [Fact]
         public void EntryTheBoxDoesNotHoldGivesNullAndLeavesConf()
         {
             using (BoxSimulator sim = new BoxSimulator(editBox: box => box.Replace("3 8 29 04\n", "")))

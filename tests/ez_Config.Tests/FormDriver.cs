@@ -4,6 +4,10 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+// The windows of one test class must not be drawn while another's are (Mono's drawing is not safe
+// across threads), and their timers answer every open dialog.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ez_Config.Tests
 {
     /// <summary>
@@ -25,8 +29,9 @@ namespace ez_Config.Tests
         }
 
         /// <summary>
-        /// Runs a handler; a file dialog it opens is given fileName, a message box is answered
-        /// with its first button. Gives the texts of the message boxes and the file dialogs' titles.
+        /// Runs a handler; a file dialog it opens is given fileName, the port dialog picks the port
+        /// of that name (a device file), a message box is answered with its first button. Gives the
+        /// texts of the message boxes and the file dialogs' titles.
         /// </summary>
         public static List<string> Answering(Action handler, string fileName)
         {
@@ -48,6 +53,11 @@ namespace ez_Config.Tests
                         ComboBox name = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType().Name != "DirComboBox");
                         name.Text = fileName;
                         dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    }
+                    else if (dialog is PortSelector)
+                    {
+                        Get<ListBox>(dialog, "listBox_Ports").SelectedItem = fileName;
+                        Get<Button>(dialog, "button_OK").PerformClick();
                     }
                 }
             };
