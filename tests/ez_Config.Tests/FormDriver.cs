@@ -61,6 +61,8 @@ namespace ez_Config.Tests
                     }
                 }
             };
+            // Mono's file dialog may open on the desktop folder, where its last folder is gone.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             timer.Start();
             try
             {
