@@ -509,9 +509,10 @@ namespace ez_Config
                 // index 5. Download always loads the F dictionary.
                 if (box.indiceSoft >= 6)
                 {
-                    // An exception anywhere in this block is caught by the empty catch below, and
-                    // the download then ends with no message. This includes a file that lacks
-                    // entry 8,2 or 8,20.
+                    // An exception anywhere in this block is caught below, which stops the wait
+                    // window, closes the port and shows the download error. This includes a file
+                    // that lacks entry 8,2 or 8,20.
+                    Thread TPleaseWait = null;
                     try
                     {
                         EntryDesc idVersionDesc = dDesc.getEntryDesc(ezDicoPeriph.e_CmdMSP, 8, 2);
@@ -553,7 +554,7 @@ namespace ez_Config
                         }
 
 
-                        Thread TPleaseWait = new Thread(pleaseWait);
+                        TPleaseWait = new Thread(pleaseWait);
                         TPleaseWait.Start();
                         bool flag_config_box = true;
                         int loop_number = 0;
@@ -629,6 +630,10 @@ namespace ez_Config
                     }
                     catch (Exception)
                     {
+                        if (TPleaseWait != null)
+                            TPleaseWait.Abort();
+                        serialportBox.Close();
+                        MessageBox.Show(RM.GetString("Text_ErreurDownload"));
                     }
                 }
                 else
@@ -1316,6 +1321,7 @@ namespace ez_Config
                 return;
             }
 
+            Thread TPleaseWait = null;
             try
             {
                 if (label_BoxSN.Text == String.Empty)
@@ -1331,7 +1337,7 @@ namespace ez_Config
                     {
                         bool sysCompatible;
 
-                        Thread TPleaseWait = new Thread(pleaseWait);
+                        TPleaseWait = new Thread(pleaseWait);
                         TPleaseWait.Start();
                         // Index 5 hides both Emergency Reverse groups. Index 6 shows only the
                         // basic group, and index 7 and up show the advanced one too. Indexes 6 and
@@ -1379,6 +1385,9 @@ namespace ez_Config
             }
             catch (Exception)
             {
+                if (TPleaseWait != null)
+                    TPleaseWait.Abort();
+                mySerialport.Close();
                 currentBoxSN = String.Empty;
                 label_BoxSN.Text = String.Empty;
                 lab_versionBox.Text = String.Empty;

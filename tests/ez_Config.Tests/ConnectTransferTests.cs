@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 using App_ezConfigS160.Composants;
@@ -70,6 +71,33 @@ namespace ez_Config.Tests
                 ControlType(form).SelectedItem = "Timon";
                 Assert.Equal(new[] { "Hardware is not compatible" }, Click(form, "button_Download_Click", sim));
                 Assert.Equal(written, File.ReadAllText(sim.StateFile));
+            }
+        }
+
+        [Fact]
+        public void ABoxFailingMidwayEndsTheWaitAndSaysSo()
+        {
+            // Entry 8,30 is too long for a frame's length byte, so reading the whole configuration
+            // fails after the port is opened.
+            using (BoxSimulator sim = new BoxSimulator(editBox: box => box.Replace("3 8 30 3C00", "3 8 30 " + new string('0', 502)), port: UsbPort()))
+            using (Form_ezConfig form = new Form_ezConfig())
+            {
+                Assert.StartsWith("Your products don't seem", Click(form, "button_Connect_Click", sim).Last());
+                Assert.Empty(Application.OpenForms.OfType<WaitForm>());
+            }
+
+            // The stand-in cannot write its state file on the flash save and stops answering.
+            using (BoxSimulator sim = new BoxSimulator(port: UsbPort()))
+            using (Form_ezConfig form = new Form_ezConfig())
+            {
+                Click(form, "button_Connect_Click", sim);
+                File.Delete(sim.StateFile);
+                Directory.CreateDirectory(sim.StateFile);
+
+                List<string> seen = Click(form, "button_Download_Click", sim);
+                Directory.Delete(sim.StateFile);
+                Assert.Equal(new[] { "Download error" }, seen);
+                Assert.Empty(Application.OpenForms.OfType<WaitForm>());
             }
         }
     }
