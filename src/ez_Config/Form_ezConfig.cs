@@ -569,13 +569,12 @@ namespace ez_Config
                             box.setConfig(serialportBox, dConf);
                             UserConf = UserConf.PadRight(16, ' ');
                             // stocker dans Zone utilisateur
-                            EntryConf userZone01 = null;
-                            userZone01 = new EntryConf(new EntryDesc((ez_Wheel.ezComm.ezDicoPeriph)(byte)3,
-                                                                        (ushort)254,
-                                                                        (byte)(20),
-                                                                        (byte)8,
-                                                                        (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array10bytes,
-                                                                        (ushort)1));
+                            EntryConf userZone01 = new EntryConf(new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                                               254,
+                                                                               20,
+                                                                               8,
+                                                                               (EntryType)eEntryType.e_Array10bytes,
+                                                                               1));
                             // The login was padded to 16 characters in the constructor, and it is
                             // split into two 8-character halves for entries 20 and 21. For
                             // example, "PROD" is written as "PROD" plus four spaces, then eight
@@ -583,20 +582,19 @@ namespace ez_Config
                             userZone01.setValueString(UserConf.Substring(0, 8));
                             box.setEntryConfig(userZone01, serialportBox, true);
                             userZone01.setValueString("");
-                            userZone01 = box.getEntryConfig(new EntryDesc((ez_Wheel.ezComm.ezDicoPeriph)(byte)3,
-                                                                            (ushort)254,
-                                                                            (byte)(20),
-                                                                            (byte)8,
-                                                                            (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array10bytes,
-                                                                            (ushort)1), serialportBox);
+                            userZone01 = box.getEntryConfig(new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                                          254,
+                                                                          20,
+                                                                          8,
+                                                                          (EntryType)eEntryType.e_Array10bytes,
+                                                                          1), serialportBox);
 
-                            EntryConf userZone02 = null;
-                            userZone02 = new EntryConf(new EntryDesc((ez_Wheel.ezComm.ezDicoPeriph)(byte)3,
-                                                                        (ushort)254,
-                                                                        (byte)(21),
-                                                                        (byte)8,
-                                                                        (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array10bytes,
-                                                                        (ushort)1));
+                            EntryConf userZone02 = new EntryConf(new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                                               254,
+                                                                               21,
+                                                                               8,
+                                                                               (EntryType)eEntryType.e_Array10bytes,
+                                                                               1));
                             userZone02.setValueString(UserConf.Substring(8, 8));
                             box.setEntryConfig(userZone02, serialportBox, true);
 
@@ -719,45 +717,45 @@ namespace ez_Config
             if (tb_typePeriBox.Text == "0")
             {
                 // LNN_Beep_Level_Selected_1
-                EntryDesc eDesc_1 = new EntryDesc((ezDicoPeriph)(byte)3,
-                                       (ushort)1,
-                                       (byte)24,
-                                       (byte)10,
-                                       (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array5ushorts,
-                                       (ushort)5);
+                EntryDesc eDesc_1 = new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                  1,
+                                                  24,
+                                                  10,
+                                                  (EntryType)eEntryType.e_Array5ushorts,
+                                                  5);
                 newConf = new EntryConf(eDesc_1);
                 newConf.setValueString("0;337;338;3045;3999");
                 dConf.addEntryConf(newConf);
 
                 // LNN_Beep_Level_Selected_2
-                EntryDesc eDesc_2 = new EntryDesc((ezDicoPeriph)(byte)3,
-                                       (ushort)1,
-                                       (byte)25,
-                                       (byte)10,
-                                       (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array5ushorts,
-                                       (ushort)5);
+                EntryDesc eDesc_2 = new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                  1,
+                                                  25,
+                                                  10,
+                                                  (EntryType)eEntryType.e_Array5ushorts,
+                                                  5);
                 newConf = new EntryConf(eDesc_2);
                 newConf.setValueString("4000;4001;4002;4003;4096");
                 dConf.addEntryConf(newConf);
 
                 // LNN_Beep_Current_Pitch_1
-                EntryDesc eDesc_3 = new EntryDesc((ezDicoPeriph)(byte)3,
-                                       (ushort)1,
-                                       (byte)26,
-                                       (byte)10,
-                                       (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array5ushorts,
-                                       (ushort)5);
+                EntryDesc eDesc_3 = new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                  1,
+                                                  26,
+                                                  10,
+                                                  (EntryType)eEntryType.e_Array5ushorts,
+                                                  5);
                 newConf = new EntryConf(eDesc_3);
                 newConf.setValueString("0;0;15;100;100");
                 dConf.addEntryConf(newConf);
 
                 // LNN_Beep_Current_Volume_1
-                EntryDesc eDesc_4 = new EntryDesc((ezDicoPeriph)(byte)3,
-                                       (ushort)1,
-                                       (byte)27,
-                                       (byte)10,
-                                       (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array5ushorts,
-                                       (ushort)5);
+                EntryDesc eDesc_4 = new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                  1,
+                                                  27,
+                                                  10,
+                                                  (EntryType)eEntryType.e_Array5ushorts,
+                                                  5);
                 newConf = new EntryConf(eDesc_4);
                 newConf.setValueString("100;100;100;100;100");
                 dConf.addEntryConf(newConf);
@@ -1254,12 +1252,12 @@ namespace ez_Config
 
                 // Read configurationn (may be different from product default ;) ) 
                 string uzone = "";
-                EntryConf eConf = new EntryConf(new EntryDesc((ez_Wheel.ezComm.ezDicoPeriph)(byte)3,
-                                                                     (ushort)254,
-                                                    (byte)20,
-                                                    (byte)8,
-                                                    (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array10bytes,
-                                                     (ushort)1));
+                EntryConf eConf = new EntryConf(new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                              254,
+                                                              20,
+                                                              8,
+                                                              (EntryType)eEntryType.e_Array10bytes,
+                                                              1));
                 myEzBox.MajEntryConfig(eConf, mySerialport);
                 uzone = eConf.getValueString();
                 // Each half is padded so that the rebuilt string can be compared with UserConf
@@ -1267,12 +1265,12 @@ namespace ez_Config
                 // because UserConf is not cut to that length.
                 uzone = uzone.PadRight(8, ' ');
 
-                eConf = new EntryConf(new EntryDesc((ez_Wheel.ezComm.ezDicoPeriph)(byte)3,
-                                                                     (ushort)254,
-                                                    (byte)21,
-                                                    (byte)8,
-                                                    (ez_Wheel.ezDico.EntryType)(byte)eEntryType.e_Array10bytes,
-                                                     (ushort)1));
+                eConf = new EntryConf(new EntryDesc(ezDicoPeriph.e_CmdMSP,
+                                                    254,
+                                                    21,
+                                                    8,
+                                                    (EntryType)eEntryType.e_Array10bytes,
+                                                    1));
                 myEzBox.MajEntryConfig(eConf, mySerialport);
 
                 uzone += eConf.getValueString();
@@ -1294,7 +1292,7 @@ namespace ez_Config
                     // Adding the software index to '@' (code 64) gives a letter: 5 gives 'E', 6
                     // gives 'F' and 7 gives 'G'. Index 5 is also the one for which Connect keeps
                     // the E dictionary, while 6 and up switch to F.
-                    lab_versionBox.Text = ((char)(myEzBox.indiceSoft + (int)'@')).ToString() + "."+ myEzBox.ssindiceSoft;
+                    lab_versionBox.Text = ((char)(myEzBox.indiceSoft + '@')).ToString() + "."+ myEzBox.ssindiceSoft;
                     lab_ProductConf.Text = uzone;
                     lab_ProductConf.Visible = true;
                     label4.Visible = true;
