@@ -22,7 +22,7 @@ namespace ez_Config.Tests
         }
 
         /// <summary>
-        /// The values of the issue: 6.5 and 4 km/h, sleep timer 0, limiter 30, acceleration 3,
+        /// The values used here: 6.5 and 4 km/h, sleep timer 0, limiter 30, acceleration 3,
         /// motor brake, 2 wheels (1 left, 2 left), control type Timon, On/Off button.
         /// </summary>
         static Form_ezConfig FilledForm()
